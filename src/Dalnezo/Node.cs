@@ -1,0 +1,228 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Xml;
+
+namespace Dalnezo.Xml
+{
+	/// <summary>
+	/// Wraps one DOM node. The generated classes reach their attributes and child elements through
+	/// the helpers below, which match children by node type, namespace URI and local name.
+	/// </summary>
+	public abstract class Node
+	{
+		public enum NodeType
+		{
+			Attribute,
+			Element,
+			Text,
+			CData,
+			Comment,
+			ProcessingInstruction
+		}
+
+		protected internal XmlNode domNode;
+
+		/// <summary>
+		/// A wrapper made on its own holds an element of its own document until it is added to
+		/// another one.
+		/// </summary>
+		protected Node()
+		{
+			XmlDocument doc = new XmlDocument();
+			domNode = doc.AppendChild(doc.CreateElement(GetType().Name));
+		}
+
+		protected Node(XmlDocument doc) { domNode = doc; }
+		protected Node(XmlNode node) { domNode = node; }
+		protected Node(Node node) { domNode = node.domNode; }
+
+		/// <summary>
+		/// Starts a new document whose root is this element.
+		/// </summary>
+		protected Node(Document doc, string namespaceURI, string prefix, string name)
+		{
+			XmlDocument xmlDoc = new XmlDocument();
+			domNode = xmlDoc.AppendChild(xmlDoc.CreateElement(prefix, name, namespaceURI));
+		}
+
+		public abstract void AdjustPrefix();
+
+		public static implicit operator XmlNode(Node node) { return node.domNode; }
+
+		XmlDocument OwnerDoc { get { return domNode as XmlDocument ?? domNode.OwnerDocument; } }
+
+		IEnumerable<XmlNode> DomChildren(NodeType type, string namespaceURI, string name)
+		{
+			XmlNodeType want = type == NodeType.Attribute ? XmlNodeType.Attribute : XmlNodeType.Element;
+			System.Collections.IEnumerable all = type == NodeType.Attribute ? (System.Collections.IEnumerable)domNode.Attributes : domNode.ChildNodes;
+			return (all ?? new XmlNode[0]).Cast<XmlNode>().Where(n => n.NodeType == want && n.NamespaceURI == namespaceURI && n.LocalName == name).ToList();
+		}
+
+		protected int DomChildCount(NodeType type, string namespaceURI, string name)
+		{
+			return DomChildren(type, namespaceURI, name).Count();
+		}
+
+		protected bool HasDomChild(NodeType type, string namespaceURI, string name)
+		{
+			return DomChildren(type, namespaceURI, name).Any();
+		}
+
+		protected XmlNode GetDomFirstChild(NodeType type, string namespaceURI, string name)
+		{
+			return DomChildren(type, namespaceURI, name).FirstOrDefault();
+		}
+
+		protected XmlNode GetDomNextChild(NodeType type, string namespaceURI, string name, XmlNode curNode)
+		{
+			return DomChildren(type, namespaceURI, name).SkipWhile(n => n != curNode).Skip(1).FirstOrDefault();
+		}
+
+		protected XmlNode GetDomChildAt(NodeType type, string namespaceURI, string name, int index)
+		{
+			XmlNode node = DomChildren(type, namespaceURI, name).ElementAtOrDefault(index);
+			if (node == null)
+				throw new XmlException("Index out of range");
+			return node;
+		}
+
+		protected void RemoveDomChildAt(NodeType type, string namespaceURI, string name, int index)
+		{
+			XmlNode node = GetDomChildAt(type, namespaceURI, name, index);
+			if (node is XmlAttribute attribute)
+				attribute.OwnerElement.Attributes.Remove(attribute);
+			else
+				domNode.RemoveChild(node);
+		}
+
+		XmlNode CreateDomChild(NodeType type, string namespaceURI, string name, string value)
+		{
+			XmlDocument doc = OwnerDoc;
+			switch (type)
+			{
+				case NodeType.Attribute:
+					XmlAttribute attribute = doc.CreateAttribute(name, namespaceURI);
+					attribute.Value = value;
+					return attribute;
+				case NodeType.Element:
+					XmlElement element = doc.CreateElement(name, namespaceURI);
+					element.InnerText = value;
+					return element;
+				case NodeType.Text:
+					return doc.CreateTextNode(value);
+				case NodeType.CData:
+					return doc.CreateCDataSection(value);
+				case NodeType.Comment:
+					return doc.CreateComment(value);
+				default:
+					return doc.CreateProcessingInstruction(name, value);
+			}
+		}
+
+		protected XmlNode AppendDomChild(NodeType type, string namespaceURI, string name, string value)
+		{
+			XmlNode node = CreateDomChild(type, namespaceURI, name, value);
+			if (node is XmlAttribute attribute)
+				return domNode.Attributes.Append(attribute);
+			return domNode.AppendChild(node);
+		}
+
+		/// <summary>
+		/// Index equal to the count appends; a larger one throws as GetDomChildAt does.
+		/// </summary>
+		XmlNode NodeBefore(NodeType type, string namespaceURI, string name, int index)
+		{
+			if (index == DomChildCount(type, namespaceURI, name))
+				return null;
+			return GetDomChildAt(type, namespaceURI, name, index);
+		}
+
+		protected void InsertDomChildAt(NodeType type, string namespaceURI, string name, int index, string value)
+		{
+			XmlNode before = NodeBefore(type, namespaceURI, name, index);
+			XmlNode node = CreateDomChild(type, namespaceURI, name, value);
+			if (node is XmlAttribute attribute)
+				domNode.Attributes.InsertBefore(attribute, (XmlAttribute)before);
+			else
+				domNode.InsertBefore(node, before);
+		}
+
+		protected void ReplaceDomChildAt(NodeType type, string namespaceURI, string name, int index, string value)
+		{
+			XmlNode old = GetDomChildAt(type, namespaceURI, name, index);
+			if (old is XmlAttribute)
+				old.Value = value;
+			else
+				domNode.ReplaceChild(CreateDomChild(type, namespaceURI, name, value), old);
+		}
+
+		/// <summary>
+		/// An element of this document with the wanted name is used as it is; any other, such as
+		/// one made by a wrapper on its own, is copied into an element of that name here.
+		/// </summary>
+		XmlNode AdoptElement(string namespaceURI, string name, XmlNode node)
+		{
+			XmlDocument doc = OwnerDoc;
+			if (node.OwnerDocument == doc && node.NamespaceURI == namespaceURI && node.LocalName == name)
+				return node;
+			XmlElement element = doc.CreateElement(name, namespaceURI);
+			foreach (XmlAttribute attribute in node.Attributes)
+				element.Attributes.Append((XmlAttribute)doc.ImportNode(attribute, true));
+			foreach (XmlNode child in node.ChildNodes)
+				element.AppendChild(doc.ImportNode(child, true));
+			return element;
+		}
+
+		protected XmlNode AppendDomElement(string namespaceURI, string name, XmlNode node)
+		{
+			return domNode.AppendChild(AdoptElement(namespaceURI, name, node));
+		}
+
+		protected void InsertDomElementAt(string namespaceURI, string name, int index, XmlNode node)
+		{
+			XmlNode before = NodeBefore(NodeType.Element, namespaceURI, name, index);
+			domNode.InsertBefore(AdoptElement(namespaceURI, name, node), before);
+		}
+
+		protected void ReplaceDomElementAt(string namespaceURI, string name, int index, XmlNode node)
+		{
+			XmlNode old = GetDomChildAt(NodeType.Element, namespaceURI, name, index);
+			domNode.ReplaceChild(AdoptElement(namespaceURI, name, node), old);
+		}
+
+		public static string GetDomNodeValue(XmlNode node)
+		{
+			return node.InnerText;
+		}
+
+		public static void SetDomNodeValue(XmlNode node, string value)
+		{
+			node.InnerText = value;
+		}
+
+		/// <summary>
+		/// A qualified node takes the prefix declared for its namespace nearest to it (the default
+		/// namespace counts for elements only); with none declared it keeps its own. An unqualified
+		/// node loses its prefix.
+		/// </summary>
+		protected static void InternalAdjustPrefix(XmlNode node, bool qualified)
+		{
+			string prefix = "";
+			if (qualified && node.NamespaceURI != "")
+				prefix = DeclaredPrefix(node) ?? node.Prefix;
+			node.Prefix = prefix;
+		}
+
+		static string DeclaredPrefix(XmlNode node)
+		{
+			XmlAttribute nodeAttribute = node as XmlAttribute;
+			for (XmlNode scope = nodeAttribute != null ? nodeAttribute.OwnerElement : node; scope is XmlElement; scope = scope.ParentNode)
+				foreach (XmlAttribute declaration in scope.Attributes)
+					if (declaration.NamespaceURI == "http://www.w3.org/2000/xmlns/" && declaration.Value == node.NamespaceURI
+						&& (declaration.Prefix == "xmlns" || nodeAttribute == null))
+						return declaration.Prefix == "xmlns" ? declaration.LocalName : "";
+			return null;
+		}
+	}
+}
