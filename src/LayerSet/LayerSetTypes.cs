@@ -128,6 +128,50 @@ public class MaxViewRangeType : Dalnezo.Types.SchemaDouble
 	 }
 }
 /// <summary>
+/// String wrapper for the mesh file path of a model feature.
+/// </summary>
+public class MeshFilePathType2 : Dalnezo.Types.SchemaString
+{
+	public MeshFilePathType2() : base( typeof(MeshFilePathType2) ){}
+	 public MeshFilePathType2(String val) : base( typeof(MeshFilePathType2))
+	 {
+		this.SetString( val );		
+	 }
+}
+/// <summary>
+/// Double wrapper for the lowest altitude at which placenames are shown.
+/// </summary>
+public class MinimumDisplayAltitudeType2 : Dalnezo.Types.SchemaDouble
+{
+	public MinimumDisplayAltitudeType2() : base( typeof(MinimumDisplayAltitudeType2) ){}
+	 public MinimumDisplayAltitudeType2(String val) : base( typeof(MinimumDisplayAltitudeType2))
+	 {
+		this.SetString( val );		
+	 }
+}
+/// <summary>
+/// Double wrapper for the highest altitude at which placenames are shown.
+/// </summary>
+public class MaximumDisplayAltitudeType2 : Dalnezo.Types.SchemaDouble
+{
+	public MaximumDisplayAltitudeType2() : base( typeof(MaximumDisplayAltitudeType2) ){}
+	 public MaximumDisplayAltitudeType2(String val) : base( typeof(MaximumDisplayAltitudeType2))
+	 {
+		this.SetString( val );		
+	 }
+}
+/// <summary>
+/// String wrapper for the DataType attribute of Type_ExtendedInformation.
+/// </summary>
+public class ExtendedInformationType : Dalnezo.Types.SchemaString
+{
+	public ExtendedInformationType() : base( typeof(ExtendedInformationType) ){}
+	 public ExtendedInformationType(String val) : base( typeof(ExtendedInformationType))
+	 {
+		this.SetString( val );		
+	 }
+}
+/// <summary>
 /// Holds one extra data entry made of two attributes: DataType, read as ExtendedInformationType,
 /// and Value, read as a string. Each attribute is required once.
 /// </summary>
@@ -769,14 +813,14 @@ public class Type_ExtendedInformation : Dalnezo.Xml.Node
 	/// Returns a detached value. Nothing enters the document until AddDistanceAboveSurface or
 	/// InsertDistanceAboveSurfaceAt is called with it.
 	/// </summary>
-	public DistanceAboveSurfaceType2 NewDistanceAboveSurface()
+	public DistanceAboveSurfaceType NewDistanceAboveSurface()
 	{
-		return new DistanceAboveSurfaceType2();
+		return new DistanceAboveSurfaceType();
 	}
 	
-	public DistanceAboveSurfaceType2 GetDistanceAboveSurfaceAt(int index)
+	public DistanceAboveSurfaceType GetDistanceAboveSurfaceAt(int index)
 	{
-		return new DistanceAboveSurfaceType2(GetDomNodeValue(GetDomChildAt( Dalnezo.Xml.Node.NodeType.Element, "", "DistanceAboveSurface", index )));
+		return new DistanceAboveSurfaceType(GetDomNodeValue(GetDomChildAt( Dalnezo.Xml.Node.NodeType.Element, "", "DistanceAboveSurface", index )));
 	}
 	public XmlNode GetStartingDistanceAboveSurfaceCursor()
 	{
@@ -786,17 +830,17 @@ public class Type_ExtendedInformation : Dalnezo.Xml.Node
 	{
 		return 	GetDomNextChild( Dalnezo.Xml.Node.NodeType.Element, "", "DistanceAboveSurface", curNode );
 	}
-	public DistanceAboveSurfaceType2 GetDistanceAboveSurfaceValueAtCursor(XmlNode curNode)
+	public DistanceAboveSurfaceType GetDistanceAboveSurfaceValueAtCursor(XmlNode curNode)
 	{
 		if (curNode == null)
 			throw new Dalnezo.Xml.XmlException("Out of range");
-		return new DistanceAboveSurfaceType2(curNode.InnerText);
+		return new DistanceAboveSurfaceType(curNode.InnerText);
 	}
-	public DistanceAboveSurfaceType2 GetDistanceAboveSurface()
+	public DistanceAboveSurfaceType GetDistanceAboveSurface()
 	{
 		return GetDistanceAboveSurfaceAt(0);
 	}
-	public DistanceAboveSurfaceType2 DistanceAboveSurface
+	public DistanceAboveSurfaceType DistanceAboveSurface
 	{
 		get
 		{
@@ -811,19 +855,19 @@ public class Type_ExtendedInformation : Dalnezo.Xml.Node
 	{
 		RemoveDistanceAboveSurfaceAt(0);
 	}	
-	public XmlNode AddDistanceAboveSurface(DistanceAboveSurfaceType2 newValue )
+	public XmlNode AddDistanceAboveSurface(DistanceAboveSurfaceType newValue )
 	{
 		if (!newValue.IsNull())
 			return AppendDomChild(Dalnezo.Xml.Node.NodeType.Element, "", "DistanceAboveSurface", newValue.ToString() );
 		else
 			return null;
 	}
-	public void InsertDistanceAboveSurfaceAt(DistanceAboveSurfaceType2 newValue, int index)
+	public void InsertDistanceAboveSurfaceAt(DistanceAboveSurfaceType newValue, int index)
 	{
 		if (!newValue.IsNull())
 	        InsertDomChildAt(Dalnezo.Xml.Node.NodeType.Element, "", "DistanceAboveSurface", index, newValue.ToString());	
 	}
-	public void ReplaceDistanceAboveSurfaceAt(DistanceAboveSurfaceType2 newValue, int index)
+	public void ReplaceDistanceAboveSurfaceAt(DistanceAboveSurfaceType newValue, int index)
 	{
 		ReplaceDomChildAt(Dalnezo.Xml.Node.NodeType.Element, "", "DistanceAboveSurface", index, newValue.ToString());
 	}
@@ -1184,16 +1228,16 @@ public class Type_ExtendedInformation : Dalnezo.Xml.Node
 	{
 		return HasDomChild(Dalnezo.Xml.Node.NodeType.Element, "", "ScaleFactor");
 	}
-	public ScaleFactorType2 NewScaleFactor()
+	public ScaleFactorType NewScaleFactor()
 	{
-		return new ScaleFactorType2();
+		return new ScaleFactorType();
 	}
 	
-	public ScaleFactorType2 GetScaleFactorAt(int index)
+	public ScaleFactorType GetScaleFactorAt(int index)
 	{
-		// Reads the element text as a new ScaleFactorType2. Changing the result does not update
+		// Reads the element text as a new ScaleFactorType. Changing the result does not update
 		// the document until ReplaceScaleFactorAt writes it back.
-		return new ScaleFactorType2(GetDomNodeValue(GetDomChildAt( Dalnezo.Xml.Node.NodeType.Element, "", "ScaleFactor", index )));
+		return new ScaleFactorType(GetDomNodeValue(GetDomChildAt( Dalnezo.Xml.Node.NodeType.Element, "", "ScaleFactor", index )));
 	}
 	public XmlNode GetStartingScaleFactorCursor()
 	{
@@ -1203,17 +1247,17 @@ public class Type_ExtendedInformation : Dalnezo.Xml.Node
 	{
 		return 	GetDomNextChild( Dalnezo.Xml.Node.NodeType.Element, "", "ScaleFactor", curNode );
 	}
-	public ScaleFactorType2 GetScaleFactorValueAtCursor(XmlNode curNode)
+	public ScaleFactorType GetScaleFactorValueAtCursor(XmlNode curNode)
 	{
 		if (curNode == null)
 			throw new Dalnezo.Xml.XmlException("Out of range");
-		return new ScaleFactorType2(curNode.InnerText);
+		return new ScaleFactorType(curNode.InnerText);
 	}
-	public ScaleFactorType2 GetScaleFactor()
+	public ScaleFactorType GetScaleFactor()
 	{
 		return GetScaleFactorAt(0);
 	}
-	public ScaleFactorType2 ScaleFactor
+	public ScaleFactorType ScaleFactor
 	{
 		get
 		{
@@ -1228,19 +1272,19 @@ public class Type_ExtendedInformation : Dalnezo.Xml.Node
 	{
 		RemoveScaleFactorAt(0);
 	}	
-	public XmlNode AddScaleFactor(ScaleFactorType2 newValue )
+	public XmlNode AddScaleFactor(ScaleFactorType newValue )
 	{
 		if (!newValue.IsNull())
 			return AppendDomChild(Dalnezo.Xml.Node.NodeType.Element, "", "ScaleFactor", newValue.ToString() );
 		else
 			return null;
 	}
-	public void InsertScaleFactorAt(ScaleFactorType2 newValue, int index)
+	public void InsertScaleFactorAt(ScaleFactorType newValue, int index)
 	{
 		if (!newValue.IsNull())
 	        InsertDomChildAt(Dalnezo.Xml.Node.NodeType.Element, "", "ScaleFactor", index, newValue.ToString());	
 	}
-	public void ReplaceScaleFactorAt(ScaleFactorType2 newValue, int index)
+	public void ReplaceScaleFactorAt(ScaleFactorType newValue, int index)
 	{
 		ReplaceDomChildAt(Dalnezo.Xml.Node.NodeType.Element, "", "ScaleFactor", index, newValue.ToString());
 	}
@@ -1289,14 +1333,14 @@ public class Type_ExtendedInformation : Dalnezo.Xml.Node
 	{
 		return HasDomChild(Dalnezo.Xml.Node.NodeType.Element, "", "MinViewRange");
 	}
-	public MinViewRangeType2 NewMinViewRange()
+	public MinViewRangeType NewMinViewRange()
 	{
-		return new MinViewRangeType2();
+		return new MinViewRangeType();
 	}
 	
-	public MinViewRangeType2 GetMinViewRangeAt(int index)
+	public MinViewRangeType GetMinViewRangeAt(int index)
 	{
-		return new MinViewRangeType2(GetDomNodeValue(GetDomChildAt( Dalnezo.Xml.Node.NodeType.Element, "", "MinViewRange", index )));
+		return new MinViewRangeType(GetDomNodeValue(GetDomChildAt( Dalnezo.Xml.Node.NodeType.Element, "", "MinViewRange", index )));
 	}
 	public XmlNode GetStartingMinViewRangeCursor()
 	{
@@ -1306,17 +1350,17 @@ public class Type_ExtendedInformation : Dalnezo.Xml.Node
 	{
 		return 	GetDomNextChild( Dalnezo.Xml.Node.NodeType.Element, "", "MinViewRange", curNode );
 	}
-	public MinViewRangeType2 GetMinViewRangeValueAtCursor(XmlNode curNode)
+	public MinViewRangeType GetMinViewRangeValueAtCursor(XmlNode curNode)
 	{
 		if (curNode == null)
 			throw new Dalnezo.Xml.XmlException("Out of range");
-		return new MinViewRangeType2(curNode.InnerText);
+		return new MinViewRangeType(curNode.InnerText);
 	}
-	public MinViewRangeType2 GetMinViewRange()
+	public MinViewRangeType GetMinViewRange()
 	{
 		return GetMinViewRangeAt(0);
 	}
-	public MinViewRangeType2 MinViewRange
+	public MinViewRangeType MinViewRange
 	{
 		get
 		{
@@ -1331,19 +1375,19 @@ public class Type_ExtendedInformation : Dalnezo.Xml.Node
 	{
 		RemoveMinViewRangeAt(0);
 	}	
-	public XmlNode AddMinViewRange(MinViewRangeType2 newValue )
+	public XmlNode AddMinViewRange(MinViewRangeType newValue )
 	{
 		if (!newValue.IsNull())
 			return AppendDomChild(Dalnezo.Xml.Node.NodeType.Element, "", "MinViewRange", newValue.ToString() );
 		else
 			return null;
 	}
-	public void InsertMinViewRangeAt(MinViewRangeType2 newValue, int index)
+	public void InsertMinViewRangeAt(MinViewRangeType newValue, int index)
 	{
 		if (!newValue.IsNull())
 	        InsertDomChildAt(Dalnezo.Xml.Node.NodeType.Element, "", "MinViewRange", index, newValue.ToString());	
 	}
-	public void ReplaceMinViewRangeAt(MinViewRangeType2 newValue, int index)
+	public void ReplaceMinViewRangeAt(MinViewRangeType newValue, int index)
 	{
 		ReplaceDomChildAt(Dalnezo.Xml.Node.NodeType.Element, "", "MinViewRange", index, newValue.ToString());
 	}
@@ -1392,14 +1436,14 @@ public class Type_ExtendedInformation : Dalnezo.Xml.Node
 	{
 		return HasDomChild(Dalnezo.Xml.Node.NodeType.Element, "", "MaxViewRange");
 	}
-	public MaxViewRangeType2 NewMaxViewRange()
+	public MaxViewRangeType NewMaxViewRange()
 	{
-		return new MaxViewRangeType2();
+		return new MaxViewRangeType();
 	}
 	
-	public MaxViewRangeType2 GetMaxViewRangeAt(int index)
+	public MaxViewRangeType GetMaxViewRangeAt(int index)
 	{
-		return new MaxViewRangeType2(GetDomNodeValue(GetDomChildAt( Dalnezo.Xml.Node.NodeType.Element, "", "MaxViewRange", index )));
+		return new MaxViewRangeType(GetDomNodeValue(GetDomChildAt( Dalnezo.Xml.Node.NodeType.Element, "", "MaxViewRange", index )));
 	}
 	public XmlNode GetStartingMaxViewRangeCursor()
 	{
@@ -1409,17 +1453,17 @@ public class Type_ExtendedInformation : Dalnezo.Xml.Node
 	{
 		return 	GetDomNextChild( Dalnezo.Xml.Node.NodeType.Element, "", "MaxViewRange", curNode );
 	}
-	public MaxViewRangeType2 GetMaxViewRangeValueAtCursor(XmlNode curNode)
+	public MaxViewRangeType GetMaxViewRangeValueAtCursor(XmlNode curNode)
 	{
 		if (curNode == null)
 			throw new Dalnezo.Xml.XmlException("Out of range");
-		return new MaxViewRangeType2(curNode.InnerText);
+		return new MaxViewRangeType(curNode.InnerText);
 	}
-	public MaxViewRangeType2 GetMaxViewRange()
+	public MaxViewRangeType GetMaxViewRange()
 	{
 		return GetMaxViewRangeAt(0);
 	}
-	public MaxViewRangeType2 MaxViewRange
+	public MaxViewRangeType MaxViewRange
 	{
 		get
 		{
@@ -1434,19 +1478,19 @@ public class Type_ExtendedInformation : Dalnezo.Xml.Node
 	{
 		RemoveMaxViewRangeAt(0);
 	}	
-	public XmlNode AddMaxViewRange(MaxViewRangeType2 newValue )
+	public XmlNode AddMaxViewRange(MaxViewRangeType newValue )
 	{
 		if (!newValue.IsNull())
 			return AppendDomChild(Dalnezo.Xml.Node.NodeType.Element, "", "MaxViewRange", newValue.ToString() );
 		else
 			return null;
 	}
-	public void InsertMaxViewRangeAt(MaxViewRangeType2 newValue, int index)
+	public void InsertMaxViewRangeAt(MaxViewRangeType newValue, int index)
 	{
 		if (!newValue.IsNull())
 	        InsertDomChildAt(Dalnezo.Xml.Node.NodeType.Element, "", "MaxViewRange", index, newValue.ToString());	
 	}
-	public void ReplaceMaxViewRangeAt(MaxViewRangeType2 newValue, int index)
+	public void ReplaceMaxViewRangeAt(MaxViewRangeType newValue, int index)
 	{
 		ReplaceDomChildAt(Dalnezo.Xml.Node.NodeType.Element, "", "MaxViewRange", index, newValue.ToString());
 	}
@@ -1855,7 +1899,7 @@ public class Type_ExtendedInformation : Dalnezo.Xml.Node
 			return(nIndex < parent.DistanceAboveSurfaceCount);
 		}
 
-		public DistanceAboveSurfaceType2 Current
+		public DistanceAboveSurfaceType Current
 		{
 			get
 			{	
@@ -2078,7 +2122,7 @@ public class Type_ExtendedInformation : Dalnezo.Xml.Node
 			return(nIndex < parent.ScaleFactorCount);
 		}
 
-		public ScaleFactorType2 Current
+		public ScaleFactorType Current
 		{
 			get
 			{	
@@ -2132,7 +2176,7 @@ public class Type_ExtendedInformation : Dalnezo.Xml.Node
 			return(nIndex < parent.MinViewRangeCount);
 		}
 
-		public MinViewRangeType2 Current
+		public MinViewRangeType Current
 		{
 			get
 			{	
@@ -2186,7 +2230,7 @@ public class Type_ExtendedInformation : Dalnezo.Xml.Node
 			return(nIndex < parent.MaxViewRangeCount);
 		}
 
-		public MaxViewRangeType2 Current
+		public MaxViewRangeType Current
 		{
 			get
 			{	

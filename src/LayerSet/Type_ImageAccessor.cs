@@ -1,0 +1,11 @@
+namespace LayerSet {
+	using Dalnezo.Xml;
+
+	///<summary>A Type_ImageAccessor node in the XML source. Its callers reach none of its children, so it has no accessors.</summary>
+	public class Type_ImageAccessor : Node {
+		public Type_ImageAccessor(System.Xml.XmlNode node) : base(node) {}
+
+		public override void AdjustPrefix() {
+		}
+	} // Type_ImageAccessor
+} // LayerSet
