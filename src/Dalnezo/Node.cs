@@ -202,26 +202,26 @@ namespace Dalnezo.Xml
 		}
 
 		/// <summary>
-		/// A qualified node takes the prefix declared for its namespace nearest to it (the default
-		/// namespace counts for elements only); with none declared it keeps its own. An unqualified
-		/// node loses its prefix.
+		/// A qualified node takes the prefix that the root element declares for its namespace (the
+		/// default namespace counts for elements only); with none declared there it keeps its own.
+		/// An unqualified node loses its prefix.
 		/// </summary>
 		protected static void InternalAdjustPrefix(XmlNode node, bool qualified)
 		{
 			string prefix = "";
 			if (qualified && node.NamespaceURI != "")
-				prefix = DeclaredPrefix(node) ?? node.Prefix;
+				prefix = RootPrefix(node) ?? node.Prefix;
 			node.Prefix = prefix;
 		}
 
-		static string DeclaredPrefix(XmlNode node)
+		static string RootPrefix(XmlNode node)
 		{
-			XmlAttribute nodeAttribute = node as XmlAttribute;
-			for (XmlNode scope = nodeAttribute != null ? nodeAttribute.OwnerElement : node; scope is XmlElement; scope = scope.ParentNode)
-				foreach (XmlAttribute declaration in scope.Attributes)
-					if (declaration.NamespaceURI == "http://www.w3.org/2000/xmlns/" && declaration.Value == node.NamespaceURI
-						&& (declaration.Prefix == "xmlns" || nodeAttribute == null))
-						return declaration.Prefix == "xmlns" ? declaration.LocalName : "";
+			foreach (XmlAttribute declaration in node.OwnerDocument.DocumentElement.Attributes)
+				if (declaration.NamespaceURI == "http://www.w3.org/2000/xmlns/" && declaration.Value == node.NamespaceURI)
+					if (declaration.Prefix == "xmlns")
+						return declaration.LocalName;
+					else if (node is XmlElement)
+						return "";
 			return null;
 		}
 	}
