@@ -350,7 +350,7 @@ namespace WMS_MS_Capabilities
 			for (System.Xml.XmlNode curNode = GetDomFirstChild(Dalnezo.Xml.Node.NodeType.Element, "", "OnlineResource"); curNode != null; curNode = GetDomNextChild(Dalnezo.Xml.Node.NodeType.Element, "", "OnlineResource", curNode))
 			{
 				Dalnezo.Xml.Node.InternalAdjustPrefix(curNode, false);
-				OnlineResourceType curObj = new OnlineResourceType(curNode);
+				capabilities_1_3_0.wms.OnlineResourceType curObj = new capabilities_1_3_0.wms.OnlineResourceType(curNode);
 				curObj.AdjustPrefix();
 			}
 			for (System.Xml.XmlNode curNode = GetDomFirstChild(Dalnezo.Xml.Node.NodeType.Element, "", "LogoURL"); curNode != null; curNode = GetDomNextChild(Dalnezo.Xml.Node.NodeType.Element, "", "LogoURL", curNode))
@@ -525,14 +525,14 @@ namespace WMS_MS_Capabilities
 		/// <summary>
 		/// Unattached element, like NewTitle; it must be added before it shows up in the document.
 		/// </summary>
-		public WMS_MS_Capabilities.OnlineResourceType NewOnlineResource()
+		public capabilities_1_3_0.wms.OnlineResourceType NewOnlineResource()
 		{
-			return new WMS_MS_Capabilities.OnlineResourceType(domNode.OwnerDocument.CreateElement("OnlineResource", ""));
+			return new capabilities_1_3_0.wms.OnlineResourceType(domNode.OwnerDocument.CreateElement("OnlineResource", ""));
 		}
 
-		public WMS_MS_Capabilities.OnlineResourceType GetOnlineResourceAt(int index)
+		public capabilities_1_3_0.wms.OnlineResourceType GetOnlineResourceAt(int index)
 		{
-			return new WMS_MS_Capabilities.OnlineResourceType(GetDomChildAt(Dalnezo.Xml.Node.NodeType.Element, "", "OnlineResource", index));
+			return new capabilities_1_3_0.wms.OnlineResourceType(GetDomChildAt(Dalnezo.Xml.Node.NodeType.Element, "", "OnlineResource", index));
 		}
 
 		public System.Xml.XmlNode GetStartingOnlineResourceCursor()
@@ -548,19 +548,19 @@ namespace WMS_MS_Capabilities
 		/// <summary>
 		/// Null here means iteration through OnlineResource elements has finished.
 		/// </summary>
-		public WMS_MS_Capabilities.OnlineResourceType GetOnlineResourceValueAtCursor(System.Xml.XmlNode curNode)
+		public capabilities_1_3_0.wms.OnlineResourceType GetOnlineResourceValueAtCursor(System.Xml.XmlNode curNode)
 		{
 			if (curNode == null)
 				throw new Dalnezo.Xml.XmlException("Out of range");
-			return new WMS_MS_Capabilities.OnlineResourceType(curNode);
+			return new capabilities_1_3_0.wms.OnlineResourceType(curNode);
 		}
 
-		public WMS_MS_Capabilities.OnlineResourceType GetOnlineResource()
+		public capabilities_1_3_0.wms.OnlineResourceType GetOnlineResource()
 		{
 			return GetOnlineResourceAt(0);
 		}
 
-		public WMS_MS_Capabilities.OnlineResourceType OnlineResource
+		public capabilities_1_3_0.wms.OnlineResourceType OnlineResource
 		{
 			get
 				{
@@ -578,17 +578,17 @@ namespace WMS_MS_Capabilities
 			RemoveOnlineResourceAt(0);
 		}
 
-		public System.Xml.XmlNode AddOnlineResource(WMS_MS_Capabilities.OnlineResourceType newValue)
+		public System.Xml.XmlNode AddOnlineResource(capabilities_1_3_0.wms.OnlineResourceType newValue)
 		{
 			return AppendDomElement("", "OnlineResource", newValue);
 		}
 
-		public void InsertOnlineResourceAt(WMS_MS_Capabilities.OnlineResourceType newValue, int index)
+		public void InsertOnlineResourceAt(capabilities_1_3_0.wms.OnlineResourceType newValue, int index)
 		{
 			InsertDomElementAt("", "OnlineResource", index, newValue);
 		}
 
-		public void ReplaceOnlineResourceAt(WMS_MS_Capabilities.OnlineResourceType newValue, int index)
+		public void ReplaceOnlineResourceAt(capabilities_1_3_0.wms.OnlineResourceType newValue, int index)
 		{
 			ReplaceDomElementAt("", "OnlineResource", index, newValue);
 		}
@@ -776,7 +776,7 @@ namespace WMS_MS_Capabilities
 				nIndex++;
 				return(nIndex < parent.OnlineResourceCount);
 			}
-			public WMS_MS_Capabilities.OnlineResourceType Current
+			public capabilities_1_3_0.wms.OnlineResourceType Current
 			{
 				get
 				{
