@@ -16,8 +16,7 @@ namespace Dalnezo.Xml
 		/// </summary>
 		protected void DeclareNamespace(Node node, string prefix, string uri)
 		{
-			XmlDocument doc = node.domNode as XmlDocument ?? node.domNode.OwnerDocument;
-			doc.DocumentElement.SetAttribute("xmlns:" + prefix, uri);
+			node.OwnerDoc.DocumentElement.SetAttribute("xmlns:" + prefix, uri);
 		}
 
 		/// <summary>
@@ -34,7 +33,7 @@ namespace Dalnezo.Xml
 		{
 			DeclareNamespaces(node);
 			node.AdjustPrefix();
-			(node.domNode as XmlDocument ?? node.domNode.OwnerDocument).Save(fileName);
+			node.OwnerDoc.Save(fileName);
 		}
 	}
 

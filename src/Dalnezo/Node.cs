@@ -50,7 +50,7 @@ namespace Dalnezo.Xml
 
 		public static implicit operator XmlNode(Node node) { return node.domNode; }
 
-		XmlDocument OwnerDoc { get { return domNode as XmlDocument ?? domNode.OwnerDocument; } }
+		internal XmlDocument OwnerDoc { get { return domNode as XmlDocument ?? domNode.OwnerDocument; } }
 
 		IEnumerable<XmlNode> DomChildren(NodeType type, string namespaceURI, string name)
 		{
