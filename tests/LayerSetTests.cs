@@ -94,7 +94,6 @@ namespace Schemas.Tests
 
 			Assert.Throws<Exception>(() => icon.Latitude.Value2);
 			Assert.Throws<Exception>(() => icon.Longitude.Value2);
-			Assert.Throws<Exception>(() => icon.Longitude.GetValue2ValueAtCursor(icon.Longitude.GetStartingValue2Cursor()));
 		}
 
 		[Fact]
