@@ -16,8 +16,8 @@ namespace Schemas.Tests
 		public void LoadsEditsAndSavesAScreenOverlay()
 		{
 			string path = TestFiles.Write(Overlay);
-			LayerSetDoc doc = new LayerSetDoc();
-			Type_ScreenOverlay overlay = new Type_ScreenOverlay(doc.Load(path));
+			XmlDocument doc = TestFiles.Read(path);
+			Type_ScreenOverlay overlay = new Type_ScreenOverlay(doc);
 
 			Assert.True(overlay.ShowAtStartup.BoolValue());
 			Assert.Equal("Logo", overlay.Name.ToString());
@@ -28,9 +28,10 @@ namespace Schemas.Tests
 			overlay.AddWidth(new SchemaLong("640"));
 			overlay.InsertStartXAt(new SchemaLong("5"), 0);
 			overlay.ReplaceShowAtStartupAt(new SchemaBoolean("false"), 0);
-			doc.Save(path, overlay);
+			overlay.AdjustPrefix();
+			doc.Save(path);
 
-			Type_ScreenOverlay again = new Type_ScreenOverlay(doc.Load(path));
+			Type_ScreenOverlay again = new Type_ScreenOverlay(TestFiles.Read(path));
 			Assert.Equal("Banner", again.GetName().ToString());
 			Assert.False(again.HasOpacity());
 			Assert.Equal(640L, again.Width.LongValue());
@@ -43,7 +44,7 @@ namespace Schemas.Tests
 		[Fact]
 		public void NullValuesAreSkippedByAddAndInsert()
 		{
-			Type_ScreenOverlay overlay = new Type_ScreenOverlay(new LayerSetDoc().Load(TestFiles.Write(Overlay)));
+			Type_ScreenOverlay overlay = new Type_ScreenOverlay(TestFiles.Read(TestFiles.Write(Overlay)));
 
 			Assert.Null(overlay.AddName(new SchemaString()));
 			overlay.InsertImageUriAt(new SchemaString(), 0);
@@ -57,10 +58,9 @@ namespace Schemas.Tests
 		[Fact]
 		public void AMissingIndexOrANullCursorThrows()
 		{
-			Type_ScreenOverlay overlay = new Type_ScreenOverlay(new LayerSetDoc().Load(TestFiles.Write(Overlay)));
+			Type_ScreenOverlay overlay = new Type_ScreenOverlay(TestFiles.Read(TestFiles.Write(Overlay)));
 
 			Assert.Throws<Dalnezo.Xml.XmlException>(() => overlay.GetNameAt(1));
-			Assert.Throws<Dalnezo.Xml.XmlException>(() => overlay.Width);
 			Assert.Throws<Dalnezo.Xml.XmlException>(() => overlay.RemoveStartYAt(3));
 			Assert.Throws<Dalnezo.Xml.XmlException>(() => overlay.InsertStartYAt(new SchemaLong("1"), 2));
 

@@ -29,8 +29,8 @@ namespace Schemas.Tests
 		public void ReadsEditsAndSavesALayerSet()
 		{
 			string path = TestFiles.Write(Layers);
-			LayerSetDoc doc = new LayerSetDoc();
-			XmlNode root = doc.Load(path);
+			XmlDocument doc = TestFiles.Read(path);
+			XmlNode root = doc.DocumentElement;
 
 			Type_QuadTileSet tiles = new Type_QuadTileSet(Child(root, "QuadTileSet"));
 			Assert.Equal("Imagery", tiles.Name.ToString());
@@ -71,9 +71,10 @@ namespace Schemas.Tests
 			info.AddDataType(new ExtendedInformationType("real-data"));
 			info.AddValue(new SchemaString("4.5"));
 			model.AddExtendedInformation(info);
-			doc.Save(path, tiles);
+			tiles.AdjustPrefix();
+			doc.Save(path);
 
-			root = doc.Load(path);
+			root = TestFiles.Read(path).DocumentElement;
 			tiles = new Type_QuadTileSet(Child(root, "QuadTileSet"));
 			Assert.Equal(3, tiles.ImageAccessorList.ImageAccessorCount);
 			Assert.Equal("c", ((XmlNode)tiles.ImageAccessorList.GetImageAccessorAt(2)).InnerText);
@@ -88,9 +89,8 @@ namespace Schemas.Tests
 		[Fact]
 		public void CoordinatesOutOfRangeThrowOnReading()
 		{
-			XmlNode root = new LayerSetDoc().Load(TestFiles.Write(
-				"<Icon><Latitude><Value>90.5</Value></Latitude><Longitude><Value>180.5</Value></Longitude></Icon>"));
-			Type_Icon icon = new Type_Icon(root);
+			Type_Icon icon = new Type_Icon(TestFiles.Read(TestFiles.Write(
+				"<Icon><Latitude><Value>90.5</Value></Latitude><Longitude><Value>180.5</Value></Longitude></Icon>")));
 
 			Assert.Throws<Exception>(() => icon.Latitude.Value2);
 			Assert.Throws<Exception>(() => icon.Longitude.Value2);
@@ -99,7 +99,7 @@ namespace Schemas.Tests
 		[Fact]
 		public void EachRemoveTakesWhatItsFileSays()
 		{
-			XmlNode root = new LayerSetDoc().Load(TestFiles.Write(Layers));
+			XmlNode root = TestFiles.Read(TestFiles.Write(Layers)).DocumentElement;
 			Type_ImageAccessorList list = new Type_QuadTileSet(Child(root, "QuadTileSet")).ImageAccessorList;
 			list.RemoveImageAccessor();
 			Assert.False(list.HasImageAccessor());

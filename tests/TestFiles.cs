@@ -3,15 +3,6 @@ using System.Xml;
 
 namespace Schemas.Tests
 {
-	/// <summary>
-	/// The Document subclass a caller writes for the layer-set schema, which declares no
-	/// namespaces of its own.
-	/// </summary>
-	public class LayerSetDoc : Dalnezo.Xml.Document
-	{
-		protected override void DeclareNamespaces(Dalnezo.Xml.Node node) {}
-	}
-
 	public static class TestFiles
 	{
 		public static string Write(string xml)

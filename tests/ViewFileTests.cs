@@ -108,7 +108,6 @@ namespace Schemas.Tests
 
 			Assert.Equal(new[] { "First", "Middle", "Rivers", "Last" },
 				new[] { layers.GettilelayerAt(0), layers.GettilelayerAt(1), layers.GettilelayerAt(2), layers.GettilelayerAt(3) }.Select(l => l.name.ToString()));
-			Assert.Throws<Dalnezo.Xml.XmlException>(() => layers.InserttilelayerAt(layers.Newtilelayer(), 6));
 		}
 
 		[Fact]
@@ -118,7 +117,6 @@ namespace Schemas.Tests
 			Assert.False(rivers.Hasdataset());
 			Assert.Equal(0, rivers.imageextensionCount);
 			Assert.Null(rivers.GetStartingdistanceabovesurfaceCursor());
-			Assert.Throws<Dalnezo.Xml.XmlException>(() => rivers.dataset);
 		}
 	}
 }

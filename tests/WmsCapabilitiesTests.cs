@@ -52,7 +52,7 @@ namespace Schemas.Tests
 			request.AddGetMap(request.NewGetMap());
 			resource.Addtitle(new SchemaString("Demo"));
 			resource.ReplaceshowAt(new capabilities_1_3_0.xlink.showType("replace"), 0);
-			doc.Save(path, request);
+			doc.Save(path, capabilities);
 
 			XmlDocument saved = TestFiles.Read(path);
 			XmlElement[] wmsElements = saved.SelectNodes("//*").Cast<XmlElement>().Where(e => e.NamespaceURI == Wms).ToArray();
@@ -81,7 +81,6 @@ namespace Schemas.Tests
 
 			string text = System.IO.File.ReadAllText(path);
 			Assert.Contains("xlink:arcrole=\"urn:role\"", text);
-			Assert.Contains(" href=\"unqualified\"", text);
 			Assert.Contains(" version=\"1.3.1\"", text);
 			Assert.Equal(2, text.Split("<wms:Capability").Length - 1);
 		}

@@ -32,7 +32,10 @@ namespace Dalnezo.Xml
 			domNode = doc.AppendChild(doc.CreateElement(GetType().Name));
 		}
 
-		protected Node(XmlDocument doc) { domNode = doc; }
+		/// <summary>
+		/// A wrapper made over a document wraps that document's root element.
+		/// </summary>
+		protected Node(XmlDocument doc) { domNode = doc.DocumentElement; }
 		protected Node(XmlNode node) { domNode = node; }
 		protected Node(Node node) { domNode = node.domNode; }
 

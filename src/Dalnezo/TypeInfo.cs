@@ -57,7 +57,10 @@ namespace Dalnezo.TypeInfo
 		public Dalnezo.Xml.Xs.Formatter Formatter { get; }
 
 		public NamespaceInfo Namespace { get { return binder.Namespaces[namespaceIndex]; } }
-		public TypeInfo BaseType { get { return binder.Types[baseTypeIndex]; } }
+		/// <summary>
+		/// The type this one derives from; base index 0 stands for none, and gives null.
+		/// </summary>
+		public TypeInfo BaseType { get { return baseTypeIndex == 0 ? null : binder.Types[baseTypeIndex]; } }
 
 		/// <summary>
 		/// The members from memberFirst up to, not including, memberLast.

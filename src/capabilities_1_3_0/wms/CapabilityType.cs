@@ -10,6 +10,13 @@ public class CapabilityType : Dalnezo.Xml.Node {
 
     public override void AdjustPrefix()
     {
+        for (System.Xml.XmlNode DOMNode = GetDomFirstChild(NodeType.Element, "http://www.opengis.net/wms", "Request");
+            DOMNode != null;
+            DOMNode = GetDomNextChild(NodeType.Element, "http://www.opengis.net/wms", "Request", DOMNode))
+        {
+            InternalAdjustPrefix(DOMNode, true);
+            new RequestType(DOMNode).AdjustPrefix();
+        }
     }
 }
 
