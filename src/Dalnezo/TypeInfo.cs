@@ -1,110 +1,136 @@
-using System;
-using System.Linq;
-
 namespace Dalnezo.TypeInfo
 {
-	/// <summary>
-	/// The entries of a schema's type tables. Each keeps what it is given; the index numbers it
-	/// stores are turned back into entries through the binder it is handed.
-	/// </summary>
-	public class NamespaceInfo
-	{
-		readonly InfoBinderInterface binder;
-		readonly int typeFirst, typeLast;
+    /// <summary>
+    /// The entries of a schema's type tables. Each keeps what it is given; the index numbers it
+    /// stores are turned back into entries through the binder it is handed.
+    /// </summary>
+    public class NamespaceInfo
+    {
+        readonly InfoBinderInterface binder;
+        readonly string namespaceURI, prefix;
+        readonly int typeFirst, typeLast;
 
-		public NamespaceInfo(InfoBinderInterface binder, string namespaceURI, string prefix, int typeFirst, int typeLast)
-		{
-			this.binder = binder;
-			NamespaceURI = namespaceURI;
-			Prefix = prefix;
-			this.typeFirst = typeFirst;
-			this.typeLast = typeLast;
-		}
+        public NamespaceInfo(InfoBinderInterface binder, string namespaceURI, string prefix, int typeFirst, int typeLast)
+        {
+            this.binder = binder;
+            this.namespaceURI = namespaceURI;
+            this.prefix = prefix;
+            this.typeFirst = typeFirst;
+            this.typeLast = typeLast;
+        }
 
-		public string NamespaceURI { get; }
-		public string Prefix { get; }
+        public string NamespaceURI { get { return namespaceURI; } }
+        public string Prefix { get { return prefix; } }
 
-		/// <summary>
-		/// The types from typeFirst up to, not including, typeLast.
-		/// </summary>
-		public TypeInfo[] Types { get { return binder.Types.Skip(typeFirst).Take(typeLast - typeFirst).ToArray(); } }
-	}
+        /// <summary>
+        /// The types from typeFirst up to, not including, typeLast.
+        /// </summary>
+        public TypeInfo[] Types
+        {
+            get
+            {
+                TypeInfo[] types = new TypeInfo[typeLast - typeFirst];
+                for (int i = 0; i < types.Length; i++)
+                    types[i] = binder.Types[typeFirst + i];
+                return types;
+            }
+        }
+    }
 
-	public class TypeInfo
-	{
-		readonly InfoBinderInterface binder;
-		readonly int namespaceIndex, baseTypeIndex, memberFirst, memberLast;
+    public class TypeInfo
+    {
+        readonly InfoBinderInterface binder;
+        readonly int namespaceIndex, baseTypeIndex, memberFirst, memberLast;
+        readonly string localName;
+        readonly FacetInfo[] facets;
+        readonly WhitespaceType whitespace;
+        readonly Dalnezo.Xml.Xs.Formatter formatter;
 
-		public TypeInfo(InfoBinderInterface binder, int namespaceIndex, string localName, int baseTypeIndex, int memberFirst, int memberLast, FacetInfo[] facets, WhitespaceType whitespace)
-			: this(binder, namespaceIndex, localName, baseTypeIndex, memberFirst, memberLast, facets, whitespace, null) {}
+        public TypeInfo(InfoBinderInterface binder, int namespaceIndex, string localName, int baseTypeIndex, int memberFirst, int memberLast, FacetInfo[] facets, WhitespaceType whitespace)
+            : this(binder, namespaceIndex, localName, baseTypeIndex, memberFirst, memberLast, facets, whitespace, null) {}
 
-		public TypeInfo(InfoBinderInterface binder, int namespaceIndex, string localName, int baseTypeIndex, int memberFirst, int memberLast, FacetInfo[] facets, WhitespaceType whitespace, Dalnezo.Xml.Xs.Formatter formatter)
-		{
-			this.binder = binder;
-			this.namespaceIndex = namespaceIndex;
-			LocalName = localName;
-			this.baseTypeIndex = baseTypeIndex;
-			this.memberFirst = memberFirst;
-			this.memberLast = memberLast;
-			Facets = facets;
-			Whitespace = whitespace;
-			Formatter = formatter;
-		}
+        public TypeInfo(InfoBinderInterface binder, int namespaceIndex, string localName, int baseTypeIndex, int memberFirst, int memberLast, FacetInfo[] facets, WhitespaceType whitespace, Dalnezo.Xml.Xs.Formatter formatter)
+        {
+            this.binder = binder;
+            this.namespaceIndex = namespaceIndex;
+            this.localName = localName;
+            this.baseTypeIndex = baseTypeIndex;
+            this.memberFirst = memberFirst;
+            this.memberLast = memberLast;
+            this.facets = facets;
+            this.whitespace = whitespace;
+            this.formatter = formatter;
+        }
 
-		public string LocalName { get; }
-		public FacetInfo[] Facets { get; }
-		public WhitespaceType Whitespace { get; }
-		public Dalnezo.Xml.Xs.Formatter Formatter { get; }
+        public string LocalName { get { return localName; } }
+        public FacetInfo[] Facets { get { return facets; } }
+        public WhitespaceType Whitespace { get { return whitespace; } }
+        public Dalnezo.Xml.Xs.Formatter Formatter { get { return formatter; } }
 
-		public NamespaceInfo Namespace { get { return binder.Namespaces[namespaceIndex]; } }
-		/// <summary>
-		/// The type this one derives from; base index 0 stands for none, and gives null.
-		/// </summary>
-		public TypeInfo BaseType { get { return baseTypeIndex == 0 ? null : binder.Types[baseTypeIndex]; } }
+        public NamespaceInfo Namespace { get { return binder.Namespaces[namespaceIndex]; } }
 
-		/// <summary>
-		/// The members from memberFirst up to, not including, memberLast.
-		/// </summary>
-		public MemberInfo[] Members { get { return binder.Members.Skip(memberFirst).Take(memberLast - memberFirst).ToArray(); } }
-	}
+        /// <summary>
+        /// The type this one derives from; base index 0 stands for none, and gives null.
+        /// </summary>
+        public TypeInfo BaseType { get { return baseTypeIndex == 0 ? null : binder.Types[baseTypeIndex]; } }
 
-	public class MemberInfo
-	{
-		readonly InfoBinderInterface binder;
-		readonly int containingTypeIndex, dataTypeIndex;
+        /// <summary>
+        /// The members from memberFirst up to, not including, memberLast.
+        /// </summary>
+        public MemberInfo[] Members
+        {
+            get
+            {
+                MemberInfo[] members = new MemberInfo[memberLast - memberFirst];
+                for (int i = 0; i < members.Length; i++)
+                    members[i] = binder.Members[memberFirst + i];
+                return members;
+            }
+        }
+    }
 
-		public MemberInfo(InfoBinderInterface binder, string namespaceURI, string localName, int containingTypeIndex, int dataTypeIndex, MemberFlags flags)
-		{
-			this.binder = binder;
-			NamespaceURI = namespaceURI;
-			LocalName = localName;
-			this.containingTypeIndex = containingTypeIndex;
-			this.dataTypeIndex = dataTypeIndex;
-			Flags = flags;
-		}
+    public class MemberInfo
+    {
+        readonly InfoBinderInterface binder;
+        readonly string namespaceURI, localName;
+        readonly int containingTypeIndex, dataTypeIndex;
+        readonly MemberFlags flags;
 
-		public string NamespaceURI { get; }
-		public string LocalName { get; }
-		public MemberFlags Flags { get; }
+        public MemberInfo(InfoBinderInterface binder, string namespaceURI, string localName, int containingTypeIndex, int dataTypeIndex, MemberFlags flags)
+        {
+            this.binder = binder;
+            this.namespaceURI = namespaceURI;
+            this.localName = localName;
+            this.containingTypeIndex = containingTypeIndex;
+            this.dataTypeIndex = dataTypeIndex;
+            this.flags = flags;
+        }
 
-		public TypeInfo ContainingType { get { return binder.Types[containingTypeIndex]; } }
-		public TypeInfo DataType { get { return binder.Types[dataTypeIndex]; } }
-	}
+        public string NamespaceURI { get { return namespaceURI; } }
+        public string LocalName { get { return localName; } }
+        public MemberFlags Flags { get { return flags; } }
 
-	/// <summary>
-	/// A facet refers to no other entry, so the tables hand it no binder.
-	/// </summary>
-	public class FacetInfo
-	{
-		public FacetInfo(InfoBinderInterface binder, string facetName, string stringValue, int intValue)
-		{
-			FacetName = facetName;
-			StringValue = stringValue;
-			IntValue = intValue;
-		}
+        public TypeInfo ContainingType { get { return binder.Types[containingTypeIndex]; } }
+        public TypeInfo DataType { get { return binder.Types[dataTypeIndex]; } }
+    }
 
-		public string FacetName { get; }
-		public string StringValue { get; }
-		public int IntValue { get; }
-	}
+    /// <summary>
+    /// A facet refers to no other entry, so the tables hand it no binder.
+    /// </summary>
+    public class FacetInfo
+    {
+        readonly string facetName, stringValue;
+        readonly int intValue;
+
+        public FacetInfo(InfoBinderInterface binder, string facetName, string stringValue, int intValue)
+        {
+            this.facetName = facetName;
+            this.stringValue = stringValue;
+            this.intValue = intValue;
+        }
+
+        public string FacetName { get { return facetName; } }
+        public string StringValue { get { return stringValue; } }
+        public int IntValue { get { return intValue; } }
+    }
 }

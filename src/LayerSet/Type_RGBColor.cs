@@ -1,7 +1,7 @@
 namespace LayerSet {
 	using Dalnezo.Xml;
 
-	///<summary>A Type_RGBColor node in the XML source. Its callers reach none of its children, so it has no accessors.</summary>
+	///<summary>A Type_RGBColor node in the XML source.</summary>
 	public class Type_RGBColor : Node {
 		public Type_RGBColor(System.Xml.XmlNode node) : base(node) {}
 

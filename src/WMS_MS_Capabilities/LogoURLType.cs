@@ -1,10 +1,9 @@
 using System.Xml;
-using Dalnezo.Xml;
 
 namespace WMS_MS_Capabilities
 {
 	/// <summary>
-	/// Wraps one LogoURL element. Its callers reach none of its children, so it has no accessors.
+	/// Wraps one LogoURL element.
 	/// </summary>
 	public class LogoURLType : Dalnezo.Xml.Node
 	{

@@ -3,7 +3,7 @@ using System.Xml;
 namespace dappleview
 {
 	/// <summary>
-	/// Wraps one boundingbox element. Its callers reach none of its children, so it has no accessors.
+	/// Wraps one boundingbox element.
 	/// </summary>
 	public class boundingboxType : Dalnezo.Xml.Node
 	{

@@ -3,7 +3,7 @@ using System.Xml;
 namespace dappleview
 {
 	/// <summary>
-	/// Wraps one builderentry element. Its callers reach none of its children, so it has no accessors.
+	/// Wraps one builderentry element.
 	/// </summary>
 	public class builderentryType : Dalnezo.Xml.Node
 	{

@@ -1,7 +1,7 @@
 namespace capabilities_1_3_0.wms {
 
 /// <summary>
-/// Wraps the WMS Capability element. Its callers reach none of its children, so it has no accessors.
+/// Wraps the WMS Capability element.
 /// </summary>
 public class CapabilityType : Dalnezo.Xml.Node {
     public CapabilityType(System.Xml.XmlNode node) : base(node)

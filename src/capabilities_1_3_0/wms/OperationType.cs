@@ -1,7 +1,7 @@
 namespace capabilities_1_3_0.wms {
 
 /// <summary>
-/// Wraps one WMS operation element (GetCapabilities, GetMap or GetFeatureInfo). Its callers reach none of its children, so it has no accessors.
+/// Wraps one WMS operation element (GetCapabilities, GetMap or GetFeatureInfo).
 /// </summary>
 public class OperationType : Dalnezo.Xml.Node {
     public OperationType(System.Xml.XmlNode node) : base(node)
