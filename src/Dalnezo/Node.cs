@@ -50,18 +50,16 @@ namespace Dalnezo.Xml
 
         public static implicit operator XmlNode(Node node) { return node.domNode; }
 
-        internal XmlDocument OwnerDoc { get { return domNode as XmlDocument ?? domNode.OwnerDocument; } }
+        internal XmlDocument OwnerDoc { get { return domNode.OwnerDocument; } }
 
         /// <summary>
         /// Where children of the given type are looked for: the attributes or the child nodes.
         /// </summary>
         System.Collections.IEnumerable DomNodes(NodeType type)
         {
-            if (type != NodeType.Attribute)
-                return domNode.ChildNodes;
-            if (domNode.Attributes == null)
-                return new XmlNode[0];
-            return domNode.Attributes;
+            if (type == NodeType.Attribute)
+                return domNode.Attributes;
+            return domNode.ChildNodes;
         }
 
         static bool IsDomChild(XmlNode node, NodeType type, string namespaceURI, string name)
