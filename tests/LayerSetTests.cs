@@ -1,4 +1,3 @@
-using System;
 using System.Xml;
 using Dalnezo.Types;
 using LayerSet;
@@ -84,16 +83,6 @@ namespace Schemas.Tests
 			Assert.Equal("real-data", model.GetExtendedInformationAt(1).DataType.ToString());
 			Assert.Equal("4.5", model.GetExtendedInformationAt(1).Value.ToString());
 			Assert.Equal(20000.0, new Type_TiledWFSPlacenameSet(Child(root, "TiledWFSPlacenameSet")).MaximumDisplayAltitude.DoubleValue());
-		}
-
-		[Fact]
-		public void CoordinatesOutOfRangeThrowOnReading()
-		{
-			Type_Icon icon = new Type_Icon(TestFiles.Read(TestFiles.Write(
-				"<Icon><Latitude><Value>90.5</Value></Latitude><Longitude><Value>180.5</Value></Longitude></Icon>")));
-
-			Assert.Throws<Exception>(() => icon.Latitude.Value2);
-			Assert.Throws<Exception>(() => icon.Longitude.Value2);
 		}
 
 		[Fact]

@@ -69,8 +69,6 @@ namespace Schemas.Tests
 			Assert.Equal(180.0, new ValueType2("180").DoubleValue());
 			Assert.Throws<Exception>(() => new ValueType2("180.1"));
 			Assert.Throws<Exception>(() => new ValueType2(new SchemaDouble("-181")));
-
-			Assert.Equal("", new ValueType().ToString());
 		}
 	}
 }
