@@ -922,7 +922,7 @@ public class Type_ExtendedInformation : Dalnezo.Xml.Node
 	/// </summary>
 	public Type_LatitudeCoordinate NewLatitude()
 	{
-		return new Type_LatitudeCoordinate((XmlNode)(domNode.OwnerDocument.CreateElement("Latitude", "")));
+		return new Type_LatitudeCoordinate(domNode.OwnerDocument.CreateElement("Latitude", ""));
 	}
 	
 	public Type_LatitudeCoordinate GetLatitudeAt(int index)
@@ -1028,7 +1028,7 @@ public class Type_ExtendedInformation : Dalnezo.Xml.Node
 	}
 	public Type_LongitudeCoordinate NewLongitude()
 	{
-		return new Type_LongitudeCoordinate((XmlNode)(domNode.OwnerDocument.CreateElement("Longitude", "")));
+		return new Type_LongitudeCoordinate(domNode.OwnerDocument.CreateElement("Longitude", ""));
 	}
 	
 	public Type_LongitudeCoordinate GetLongitudeAt(int index)
@@ -1127,7 +1127,7 @@ public class Type_ExtendedInformation : Dalnezo.Xml.Node
 	}
 	public Type_Orientation NewOrientation()
 	{
-		return new Type_Orientation((XmlNode)(domNode.OwnerDocument.CreateElement("Orientation", "")));
+		return new Type_Orientation(domNode.OwnerDocument.CreateElement("Orientation", ""));
 	}
 	
 	public Type_Orientation GetOrientationAt(int index)
@@ -1656,7 +1656,7 @@ public class Type_ExtendedInformation : Dalnezo.Xml.Node
 	/// </summary>
 	public Type_ExtendedInformation NewExtendedInformation()
 	{
-		return new Type_ExtendedInformation((XmlNode)(domNode.OwnerDocument.CreateElement("ExtendedInformation", "")));
+		return new Type_ExtendedInformation(domNode.OwnerDocument.CreateElement("ExtendedInformation", ""));
 	}
 	
 	public Type_ExtendedInformation GetExtendedInformationAt(int index)

@@ -122,7 +122,7 @@ namespace LayerSet
 		{
 			// Creates the element in the owning document but does not attach it; call Add, Insert
 			// or Replace to place it.
-			return new Type_ImageAccessor((System.Xml.XmlNode)this.domNode.OwnerDocument.CreateElement( "ImageAccessor", "" ));
+			return new Type_ImageAccessor(this.domNode.OwnerDocument.CreateElement( "ImageAccessor", "" ));
 		}
 
 		public Type_ImageAccessor GetImageAccessorAt(int index)
@@ -177,15 +177,15 @@ namespace LayerSet
 		}
 		public System.Xml.XmlNode AddImageAccessor(Type_ImageAccessor newValue)
 		{
-			return this.AppendDomElement( "", "ImageAccessor", (Dalnezo.Xml.Node)newValue );
+			return this.AppendDomElement( "", "ImageAccessor", newValue );
 		}
 		public void InsertImageAccessorAt(Type_ImageAccessor newValue, int index)
 		{
-			this.InsertDomElementAt( "", "ImageAccessor", index, (Dalnezo.Xml.Node)newValue );
+			this.InsertDomElementAt( "", "ImageAccessor", index, newValue );
 		}
 		public void ReplaceImageAccessorAt(Type_ImageAccessor newValue, int index)
 		{
-			this.ReplaceDomElementAt( "", "ImageAccessor", index, (Dalnezo.Xml.Node)newValue );
+			this.ReplaceDomElementAt( "", "ImageAccessor", index, newValue );
 		}
 		#endregion // Element ImageAccessor
 

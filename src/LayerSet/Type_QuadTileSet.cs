@@ -1805,7 +1805,7 @@ namespace LayerSet
 		/// </summary>
 		public Type_LatLonBoundingBox NewBoundingBox()
 		{
-			return new Type_LatLonBoundingBox((XmlElement) domNode.OwnerDocument.CreateElement("BoundingBox", ""));
+			return new Type_LatLonBoundingBox(domNode.OwnerDocument.CreateElement("BoundingBox", ""));
 		}
 
 		/// <summary>
@@ -2316,7 +2316,7 @@ namespace LayerSet
 		/// </summary>
 		public Type_ImageAccessor NewImageAccessor()
 		{
-			return new Type_ImageAccessor((XmlElement) domNode.OwnerDocument.CreateElement("ImageAccessor", ""));
+			return new Type_ImageAccessor(domNode.OwnerDocument.CreateElement("ImageAccessor", ""));
 		}
 
 		public Type_ImageAccessor GetImageAccessorAt(int index)
@@ -2435,7 +2435,7 @@ namespace LayerSet
 
 		public Type_ImageAccessorList NewImageAccessorList()
 		{
-			return new Type_ImageAccessorList((XmlElement) domNode.OwnerDocument.CreateElement("ImageAccessorList", ""));
+			return new Type_ImageAccessorList(domNode.OwnerDocument.CreateElement("ImageAccessorList", ""));
 		}
 
 		public Type_ImageAccessorList GetImageAccessorListAt(int index)
@@ -3058,7 +3058,7 @@ namespace LayerSet
 		/// </summary>
 		public Type_RGBColor NewTransparentColor()
 		{
-			return new Type_RGBColor((XmlElement) domNode.OwnerDocument.CreateElement("TransparentColor", ""));
+			return new Type_RGBColor(domNode.OwnerDocument.CreateElement("TransparentColor", ""));
 		}
 
 		public Type_RGBColor GetTransparentColorAt(int index)
@@ -3184,7 +3184,7 @@ namespace LayerSet
 		/// </summary>
 		public Type_ExtendedInformation NewExtendedInformation()
 		{
-			return new Type_ExtendedInformation((XmlElement) domNode.OwnerDocument.CreateElement("ExtendedInformation", ""));
+			return new Type_ExtendedInformation(domNode.OwnerDocument.CreateElement("ExtendedInformation", ""));
 		}
 
 		public Type_ExtendedInformation GetExtendedInformationAt(int index)

@@ -197,7 +197,7 @@ namespace WMS_MS_Capabilities
 			// The element is created in this node's owner document but is not attached to the
 			// tree. It only appears in the output after AddAddressType, InsertAddressTypeAt or
 			// ReplaceAddressTypeAt.
-			return new AddressTypeType((System.Xml.XmlNode)(this.domNode.OwnerDocument.CreateElement("AddressType", "")));
+			return new AddressTypeType(this.domNode.OwnerDocument.CreateElement("AddressType", ""));
 		}
 
 		// Returns AddressType element at the given index
@@ -346,7 +346,7 @@ namespace WMS_MS_Capabilities
 		{
 			// This element is detached until it is passed to AddAddress, InsertAddressAt or
 			// ReplaceAddressAt.
-			return new AddressType((System.Xml.XmlNode)(this.domNode.OwnerDocument.CreateElement("Address", "")));
+			return new AddressType(this.domNode.OwnerDocument.CreateElement("Address", ""));
 		}
 
 		// Returns Address element at the given index
@@ -489,7 +489,7 @@ namespace WMS_MS_Capabilities
 		{
 			// This element is detached until it is passed to AddCity, InsertCityAt or
 			// ReplaceCityAt.
-			return new CityType((System.Xml.XmlNode)(this.domNode.OwnerDocument.CreateElement("City", "")));
+			return new CityType(this.domNode.OwnerDocument.CreateElement("City", ""));
 		}
 
 		// Returns City element at the given index
@@ -632,7 +632,7 @@ namespace WMS_MS_Capabilities
 		{
 			// This element is detached until it is passed to AddStateOrProvince,
 			// InsertStateOrProvinceAt or ReplaceStateOrProvinceAt.
-			return new StateOrProvinceType((System.Xml.XmlNode)(this.domNode.OwnerDocument.CreateElement("StateOrProvince", "")));
+			return new StateOrProvinceType(this.domNode.OwnerDocument.CreateElement("StateOrProvince", ""));
 		}
 
 		// Returns StateOrProvince element at the given index
@@ -775,7 +775,7 @@ namespace WMS_MS_Capabilities
 		{
 			// This element is detached until it is passed to AddPostCode, InsertPostCodeAt or
 			// ReplacePostCodeAt.
-			return new PostCodeType((System.Xml.XmlNode)(this.domNode.OwnerDocument.CreateElement("PostCode", "")));
+			return new PostCodeType(this.domNode.OwnerDocument.CreateElement("PostCode", ""));
 		}
 
 		// Returns PostCode element at the given index
@@ -918,7 +918,7 @@ namespace WMS_MS_Capabilities
 		{
 			// This element is detached until it is passed to AddCountry, InsertCountryAt or
 			// ReplaceCountryAt.
-			return new CountryType((System.Xml.XmlNode)(this.domNode.OwnerDocument.CreateElement("Country", "")));
+			return new CountryType(this.domNode.OwnerDocument.CreateElement("Country", ""));
 		}
 
 		// Returns Country element at the given index

@@ -143,7 +143,7 @@ namespace WMS_MS_Capabilities
 		{
 			// Creates the element in this node's document but does not attach it. Pass it to
 			// AddFormat, InsertFormatAt or ReplaceFormatAt to place it.
-			return new FormatType((System.Xml.XmlNode)(domNode.OwnerDocument.CreateElement("Format", "")));
+			return new FormatType(domNode.OwnerDocument.CreateElement("Format", ""));
 		}
 		public FormatType GetFormatAt(int index)
 		{
@@ -191,15 +191,15 @@ namespace WMS_MS_Capabilities
 		}
 		public System.Xml.XmlNode AddFormat(FormatType newValue)
 		{
-			return AppendDomElement("", "Format", (System.Xml.XmlNode) newValue);
+			return AppendDomElement("", "Format", newValue);
 		}
 		public void InsertFormatAt(FormatType newValue, int index)
 		{
-			InsertDomElementAt("", "Format", index, (System.Xml.XmlNode) newValue);
+			InsertDomElementAt("", "Format", index, newValue);
 		}
 		public void ReplaceFormatAt(FormatType newValue, int index)
 		{
-			ReplaceDomElementAt("", "Format", index, (System.Xml.XmlNode) newValue);
+			ReplaceDomElementAt("", "Format", index, newValue);
 		}
 		
 		/// <summary>
@@ -271,7 +271,7 @@ namespace WMS_MS_Capabilities
 		}
 		public DCPTypeType NewDCPType()
 		{
-			return new DCPTypeType((System.Xml.XmlNode)(domNode.OwnerDocument.CreateElement("DCPType", "")));
+			return new DCPTypeType(domNode.OwnerDocument.CreateElement("DCPType", ""));
 		}
 		public DCPTypeType GetDCPTypeAt(int index)
 		{
@@ -315,15 +315,15 @@ namespace WMS_MS_Capabilities
 		}
 		public System.Xml.XmlNode AddDCPType(DCPTypeType newValue)
 		{
-			return AppendDomElement("", "DCPType", (System.Xml.XmlNode) newValue);
+			return AppendDomElement("", "DCPType", newValue);
 		}
 		public void InsertDCPTypeAt(DCPTypeType newValue, int index)
 		{
-			InsertDomElementAt("", "DCPType", index, (System.Xml.XmlNode) newValue);
+			InsertDomElementAt("", "DCPType", index, newValue);
 		}
 		public void ReplaceDCPTypeAt(DCPTypeType newValue, int index)
 		{
-			ReplaceDomElementAt("", "DCPType", index, (System.Xml.XmlNode) newValue);
+			ReplaceDomElementAt("", "DCPType", index, newValue);
 		}
 		
 		/// <summary>

@@ -1170,7 +1170,7 @@ namespace dappleview
 			// Creates the element in this node's owner document with no namespace, but does not
 			// attach it. Fill it in, then pass it to Addboundingbox or InsertboundingboxAt to
 			// place it in the tree.
-			return new boundingboxType((System.Xml.XmlNode) domNode.OwnerDocument.CreateElement("boundingbox", ""));
+			return new boundingboxType(domNode.OwnerDocument.CreateElement("boundingbox", ""));
 		}
 		
 		// Get element at index

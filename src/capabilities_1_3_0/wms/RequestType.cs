@@ -136,7 +136,7 @@ public class RequestType : Dalnezo.Xml.Node {
     /// ReplaceGetCapabilitiesAt. It carries no prefix until AdjustPrefix runs.
     /// </summary>
     public OperationType NewGetCapabilities() {
-        return new OperationType((System.Xml.XmlNode) domNode.OwnerDocument.CreateElement("GetCapabilities", "http://www.opengis.net/wms"));
+        return new OperationType(domNode.OwnerDocument.CreateElement("GetCapabilities", "http://www.opengis.net/wms"));
     }
 
     /// <summary>
@@ -249,7 +249,7 @@ public class RequestType : Dalnezo.Xml.Node {
     /// effect.
     /// </summary>
     public OperationType NewGetMap() {
-        return new OperationType((System.Xml.XmlNode) domNode.OwnerDocument.CreateElement("GetMap", "http://www.opengis.net/wms"));
+        return new OperationType(domNode.OwnerDocument.CreateElement("GetMap", "http://www.opengis.net/wms"));
     }
 
     public OperationType GetGetMapAt(int index) {
@@ -349,7 +349,7 @@ public class RequestType : Dalnezo.Xml.Node {
     /// HasGetFeatureInfo before reading index 0.
     /// </summary>
     public OperationType NewGetFeatureInfo() {
-        return new OperationType((System.Xml.XmlNode) domNode.OwnerDocument.CreateElement("GetFeatureInfo", "http://www.opengis.net/wms"));
+        return new OperationType(domNode.OwnerDocument.CreateElement("GetFeatureInfo", "http://www.opengis.net/wms"));
     }
 
     public OperationType GetGetFeatureInfoAt(int index) {

@@ -320,7 +320,7 @@ namespace capabilities_1_3_0.wms
     /// </summary>
     public ServiceType NewService()
     {
-      return new ServiceType((System.Xml.XmlNode) domNode.OwnerDocument.CreateElement("Service", "http://www.opengis.net/wms"));
+      return new ServiceType(domNode.OwnerDocument.CreateElement("Service", "http://www.opengis.net/wms"));
     }
 
     public ServiceType GetServiceAt(int index)  {
@@ -430,7 +430,7 @@ namespace capabilities_1_3_0.wms
     /// </summary>
     public CapabilityType NewCapability()
     {
-      return new CapabilityType((System.Xml.XmlNode) domNode.OwnerDocument.CreateElement("Capability", "http://www.opengis.net/wms"));
+      return new CapabilityType(domNode.OwnerDocument.CreateElement("Capability", "http://www.opengis.net/wms"));
     }
 
     public CapabilityType GetCapabilityAt(int index)  {
