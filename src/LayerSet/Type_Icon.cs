@@ -13,8 +13,7 @@ public class Type_Icon:Node
 {
     public static string GetAnnoDocumentation()
 	{
-		string result = "";
-		return result;
+		return "";
 	}
 
 	/// <summary>
@@ -199,13 +198,11 @@ public class Type_Icon:Node
 #region ShowAtStartup Accessor methods
 	public static string GetShowAtStartupAnnoDocumentation()
 	{
-		string result = "";
-		return result;
+		return "";
 	}
 	public static string GetShowAtStartupDefault()
 	{
-		string result = @"";
-		return result;
+		return "";
 	}
 	/// <summary>
 	/// The min/max counts describe the schema cardinality only. Add and Insert never check them, so
@@ -339,13 +336,11 @@ public class Type_Icon:Node
 #region Name Accessor methods
 	public static string GetNameAnnoDocumentation()
 	{
-		string result = "";
-		return result;
+		return "";
 	}
 	public static string GetNameDefault()
 	{
-		string result = @"";
-		return result;
+		return "";
 	}
 	public static int GetNameMinCount()
 	{
@@ -457,13 +452,11 @@ public class Type_Icon:Node
 #region Latitude Accessor methods
 	public static string GetLatitudeAnnoDocumentation()
 	{
-		string result = "";
-		return result;
+		return "";
 	}
 	public static string GetLatitudeDefault()
 	{
-		string result = @"";
-		return result;
+		return "";
 	}
 	public static int GetLatitudeMinCount()
 	{
@@ -573,13 +566,11 @@ public class Type_Icon:Node
 #region Longitude Accessor methods
 	public static string GetLongitudeAnnoDocumentation()
 	{
-		string result = "";
-		return result;
+		return "";
 	}
 	public static string GetLongitudeDefault()
 	{
-		string result = @"";
-		return result;
+		return "";
 	}
 	public static int GetLongitudeMinCount()
 	{
@@ -684,13 +675,11 @@ public class Type_Icon:Node
 #region DistanceAboveSurface Accessor methods
 	public static string GetDistanceAboveSurfaceAnnoDocumentation()
 	{
-		string result = "";
-		return result;
+		return "";
 	}
 	public static string GetDistanceAboveSurfaceDefault()
 	{
-		string result = @"";
-		return result;
+		return "";
 	}
 	public static int GetDistanceAboveSurfaceMinCount()
 	{
@@ -799,13 +788,11 @@ public class Type_Icon:Node
 #region MinimumDisplayAltitude Accessor methods
 	public static string GetMinimumDisplayAltitudeAnnoDocumentation()
 	{
-		string result = "";
-		return result;
+		return "";
 	}
 	public static string GetMinimumDisplayAltitudeDefault()
 	{
-		string result = @"";
-		return result;
+		return "";
 	}
 	/// <summary>
 	/// Optional field (0..1). Call HasMinimumDisplayAltitude before GetMinimumDisplayAltitude,
@@ -918,13 +905,11 @@ public class Type_Icon:Node
 #region MaximumDisplayAltitude Accessor methods
 	public static string GetMaximumDisplayAltitudeAnnoDocumentation()
 	{
-		string result = "";
-		return result;
+		return "";
 	}
 	public static string GetMaximumDisplayAltitudeDefault()
 	{
-		string result = @"";
-		return result;
+		return "";
 	}
 	/// <summary>
 	/// Optional field (0..1). Check HasMaximumDisplayAltitude before reading index 0.
@@ -1032,13 +1017,11 @@ public class Type_Icon:Node
 #region TextureFilePath Accessor methods
 	public static string GetTextureFilePathAnnoDocumentation()
 	{
-		string result = "";
-		return result;
+		return "";
 	}
 	public static string GetTextureFilePathDefault()
 	{
-		string result = @"";
-		return result;
+		return "";
 	}
 	public static int GetTextureFilePathMinCount()
 	{
@@ -1143,13 +1126,11 @@ public class Type_Icon:Node
 #region TextureWidthPixels Accessor methods
 	public static string GetTextureWidthPixelsAnnoDocumentation()
 	{
-		string result = "";
-		return result;
+		return "";
 	}
 	public static string GetTextureWidthPixelsDefault()
 	{
-		string result = @"";
-		return result;
+		return "";
 	}
 	public static int GetTextureWidthPixelsMinCount()
 	{
@@ -1258,13 +1239,11 @@ public class Type_Icon:Node
 #region TextureHeightPixels Accessor methods
 	public static string GetTextureHeightPixelsAnnoDocumentation()
 	{
-		string result = "";
-		return result;
+		return "";
 	}
 	public static string GetTextureHeightPixelsDefault()
 	{
-		string result = @"";
-		return result;
+		return "";
 	}
 	public static int GetTextureHeightPixelsMinCount()
 	{
@@ -1366,13 +1345,11 @@ public class Type_Icon:Node
 #region IconWidthPixels Accessor methods
 	public static string GetIconWidthPixelsAnnoDocumentation()
 	{
-		string result = "";
-		return result;
+		return "";
 	}
 	public static string GetIconWidthPixelsDefault()
 	{
-		string result = @"";
-		return result;
+		return "";
 	}
 	public static int GetIconWidthPixelsMinCount()
 	{
@@ -1474,13 +1451,11 @@ public class Type_Icon:Node
 #region IconHeightPixels Accessor methods
 	public static string GetIconHeightPixelsAnnoDocumentation()
 	{
-		string result = "";
-		return result;
+		return "";
 	}
 	public static string GetIconHeightPixelsDefault()
 	{
-		string result = @"";
-		return result;
+		return "";
 	}
 	public static int GetIconHeightPixelsMinCount()
 	{
@@ -1582,13 +1557,11 @@ public class Type_Icon:Node
 #region Caption Accessor methods
 	public static string GetCaptionAnnoDocumentation()
 	{
-		string result = "";
-		return result;
+		return "";
 	}
 	public static string GetCaptionDefault()
 	{
-		string result = @"";
-		return result;
+		return "";
 	}
 	/// <summary>
 	/// Optional field (0..1). GetCaption reads index 0, so check HasCaption first.
@@ -1697,13 +1670,11 @@ public class Type_Icon:Node
 #region ClickableUrl Accessor methods
 	public static string GetClickableUrlAnnoDocumentation()
 	{
-		string result = "";
-		return result;
+		return "";
 	}
 	public static string GetClickableUrlDefault()
 	{
-		string result = @"";
-		return result;
+		return "";
 	}
 	/// <summary>
 	/// Optional field (0..1). Check HasClickableUrl before GetClickableUrl.
@@ -1811,13 +1782,11 @@ public class Type_Icon:Node
 #region MouseoverTextColor Accessor methods
 	public static string GetMouseoverTextColorAnnoDocumentation()
 	{
-		string result = "";
-		return result;
+		return "";
 	}
 	public static string GetMouseoverTextColorDefault()
 	{
-		string result = @"";
-		return result;
+		return "";
 	}
 	/// <summary>
 	/// Optional field (0..1). Check HasMouseoverTextColor before reading.
@@ -1923,13 +1892,11 @@ public class Type_Icon:Node
 #region ExtendedInformation Accessor methods
 	public static string GetExtendedInformationAnnoDocumentation()
 	{
-		string result = "";
-		return result;
+		return "";
 	}
 	public static string GetExtendedInformationDefault()
 	{
-		string result = @"";
-		return result;
+		return "";
 	}
 	/// <summary>
 	/// Optional field (0..1). Check HasExtendedInformation before reading.
@@ -2034,13 +2001,11 @@ public class Type_Icon:Node
 #region Description Accessor methods
 	public static string GetDescriptionAnnoDocumentation()
 	{
-		string result = "";
-		return result;
+		return "";
 	}
 	public static string GetDescriptionDefault()
 	{
-		string result = @"";
-		return result;
+		return "";
 	}
 	/// <summary>
 	/// Optional field (0..1). Check HasDescription before GetDescription.

@@ -45,8 +45,7 @@ namespace LayerSet
 				DOMNode = this.GetDomNextChild(NodeType.Element, "", "ImageAccessor", DOMNode) )
 			{
 				InternalAdjustPrefix(DOMNode, true);
-				Type_ImageAccessor tmp = new Type_ImageAccessor(DOMNode);
-				tmp.AdjustPrefix();
+				new Type_ImageAccessor(DOMNode).AdjustPrefix();
 			}
 		}
 

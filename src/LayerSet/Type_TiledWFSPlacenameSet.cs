@@ -14,9 +14,7 @@ namespace LayerSet
 		#region XMLSpy Extension Helper Methods
 		public static string GetAnnoDocumentation()
 		{
-			string strAnnoInfo;
-			strAnnoInfo = "";
-			return strAnnoInfo;
+			return "";
 		}
 		#endregion XMLSpy Extension Helper Methods
 
@@ -77,9 +75,7 @@ namespace LayerSet
 		#region Extension Helper Methods
 		public static string GetShowAtStartupAnnoDocumentation()
 		{
-			string strAnnoInfo;
-			strAnnoInfo = "";
-			return strAnnoInfo;
+			return "";
 		}
 		#endregion Extension Helper Methods
 
@@ -248,9 +244,7 @@ namespace LayerSet
 		#region Extension Helper Methods
 		public static string GetNameAnnoDocumentation()
 		{
-			string strAnnoInfo;
-			strAnnoInfo = "";
-			return strAnnoInfo;
+			return "";
 		}
 		#endregion Extension Helper Methods
 
@@ -419,9 +413,7 @@ namespace LayerSet
 		#region Extension Helper Methods
 		public static string GetDistanceAboveSurfaceAnnoDocumentation()
 		{
-			string strAnnoInfo;
-			strAnnoInfo = "";
-			return strAnnoInfo;
+			return "";
 		}
 		#endregion Extension Helper Methods
 
@@ -590,9 +582,7 @@ namespace LayerSet
 		#region Extension Helper Methods
 		public static string GetMinimumDisplayAltitudeAnnoDocumentation()
 		{
-			string strAnnoInfo;
-			strAnnoInfo = "";
-			return strAnnoInfo;
+			return "";
 		}
 		#endregion Extension Helper Methods
 
@@ -761,9 +751,7 @@ namespace LayerSet
 		#region Extension Helper Methods
 		public static string GetMaximumDisplayAltitudeAnnoDocumentation()
 		{
-			string strAnnoInfo;
-			strAnnoInfo = "";
-			return strAnnoInfo;
+			return "";
 		}
 		#endregion Extension Helper Methods
 
@@ -932,9 +920,7 @@ namespace LayerSet
 		#region Extension Helper Methods
 		public static string GetWFSBaseURLAnnoDocumentation()
 		{
-			string strAnnoInfo;
-			strAnnoInfo = "";
-			return strAnnoInfo;
+			return "";
 		}
 		#endregion Extension Helper Methods
 
@@ -1103,9 +1089,7 @@ namespace LayerSet
 		#region Extension Helper Methods
 		public static string GetTypeNameAnnoDocumentation()
 		{
-			string strAnnoInfo;
-			strAnnoInfo = "";
-			return strAnnoInfo;
+			return "";
 		}
 		#endregion Extension Helper Methods
 
@@ -1274,9 +1258,7 @@ namespace LayerSet
 		#region Extension Helper Methods
 		public static string GetLabelFieldAnnoDocumentation()
 		{
-			string strAnnoInfo;
-			strAnnoInfo = "";
-			return strAnnoInfo;
+			return "";
 		}
 		#endregion Extension Helper Methods
 
@@ -1445,9 +1427,7 @@ namespace LayerSet
 		#region Extension Helper Methods
 		public static string GetDisplayFontAnnoDocumentation()
 		{
-			string strAnnoInfo;
-			strAnnoInfo = "";
-			return strAnnoInfo;
+			return "";
 		}
 		#endregion Extension Helper Methods
 
@@ -1612,9 +1592,7 @@ namespace LayerSet
 		#region Extension Helper Methods
 		public static string GetRGBColorAnnoDocumentation()
 		{
-			string strAnnoInfo;
-			strAnnoInfo = "";
-			return strAnnoInfo;
+			return "";
 		}
 		#endregion Extension Helper Methods
 
@@ -1779,9 +1757,7 @@ namespace LayerSet
 		#region Extension Helper Methods
 		public static string GetWinColorNameAnnoDocumentation()
 		{
-			string strAnnoInfo;
-			strAnnoInfo = "";
-			return strAnnoInfo;
+			return "";
 		}
 		#endregion Extension Helper Methods
 
@@ -1950,9 +1926,7 @@ namespace LayerSet
 		#region Extension Helper Methods
 		public static string GetIconFilePathAnnoDocumentation()
 		{
-			string strAnnoInfo;
-			strAnnoInfo = "";
-			return strAnnoInfo;
+			return "";
 		}
 		#endregion Extension Helper Methods
 
@@ -2121,9 +2095,7 @@ namespace LayerSet
 		#region Extension Helper Methods
 		public static string GetExtendedInformationAnnoDocumentation()
 		{
-			string strAnnoInfo;
-			strAnnoInfo = "";
-			return strAnnoInfo;
+			return "";
 		}
 		#endregion Extension Helper Methods
 

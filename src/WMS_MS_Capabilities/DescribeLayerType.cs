@@ -46,16 +46,14 @@ namespace WMS_MS_Capabilities
 				 DomChild = GetDomNextChild( Dalnezo.Xml.Node.NodeType.Element, "", "Format", DomChild ) )
 			{
 				InternalAdjustPrefix(DomChild, false);
-				FormatType temp = new FormatType(DomChild);
-				temp.AdjustPrefix();
+				new FormatType(DomChild).AdjustPrefix();
 			}
 			for (System.Xml.XmlNode DomChild = GetDomFirstChild( Dalnezo.Xml.Node.NodeType.Element, "", "DCPType" );
 				 DomChild != null;
 				 DomChild = GetDomNextChild( Dalnezo.Xml.Node.NodeType.Element, "", "DCPType", DomChild ) )
 			{
 				InternalAdjustPrefix(DomChild, false);
-				DCPTypeType temp = new DCPTypeType(DomChild);
-				temp.AdjustPrefix();
+				new DCPTypeType(DomChild).AdjustPrefix();
 			}
 		
 		}

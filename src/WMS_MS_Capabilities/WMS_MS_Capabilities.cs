@@ -344,20 +344,17 @@ namespace WMS_MS_Capabilities
 			for (System.Xml.XmlNode curNode = GetDomFirstChild(Dalnezo.Xml.Node.NodeType.Element, "", "Title"); curNode != null; curNode = GetDomNextChild(Dalnezo.Xml.Node.NodeType.Element, "", "Title", curNode))
 			{
 				Dalnezo.Xml.Node.InternalAdjustPrefix(curNode, false);
-				TitleType curObj = new TitleType(curNode);
-				curObj.AdjustPrefix();
+				new TitleType(curNode).AdjustPrefix();
 			}
 			for (System.Xml.XmlNode curNode = GetDomFirstChild(Dalnezo.Xml.Node.NodeType.Element, "", "OnlineResource"); curNode != null; curNode = GetDomNextChild(Dalnezo.Xml.Node.NodeType.Element, "", "OnlineResource", curNode))
 			{
 				Dalnezo.Xml.Node.InternalAdjustPrefix(curNode, false);
-				capabilities_1_3_0.wms.OnlineResourceType curObj = new capabilities_1_3_0.wms.OnlineResourceType(curNode);
-				curObj.AdjustPrefix();
+				new capabilities_1_3_0.wms.OnlineResourceType(curNode).AdjustPrefix();
 			}
 			for (System.Xml.XmlNode curNode = GetDomFirstChild(Dalnezo.Xml.Node.NodeType.Element, "", "LogoURL"); curNode != null; curNode = GetDomNextChild(Dalnezo.Xml.Node.NodeType.Element, "", "LogoURL", curNode))
 			{
 				Dalnezo.Xml.Node.InternalAdjustPrefix(curNode, false);
-				LogoURLType curObj = new LogoURLType(curNode);
-				curObj.AdjustPrefix();
+				new LogoURLType(curNode).AdjustPrefix();
 			}
 
 		}

@@ -51,8 +51,7 @@ namespace dappleview
 				// is then wrapped so its own children are adjusted too, before the base class
 				// handles this element.
 				Node.InternalAdjustPrefix(DOMNode, true);
-				builderentryType value = new builderentryType(DOMNode);
-				value.AdjustPrefix();
+				new builderentryType(DOMNode).AdjustPrefix();
 			}
 			};
 

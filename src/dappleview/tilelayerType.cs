@@ -115,8 +115,7 @@ namespace dappleview
 				
 				// This wraps the node that already exists in the DOM, so the recursion works on
 				// the live tree and not on a copy.
-				boundingboxType domVal = new boundingboxType(curNode);
-				domVal.AdjustPrefix();
+				new boundingboxType(curNode).AdjustPrefix();
 			}
 			
 		}

@@ -249,8 +249,7 @@ namespace dappleview
 			for (System.Xml.XmlNode DOMNode = GetDomFirstChild(NodeType.Element, "", "tilelayer"); DOMNode != null; DOMNode = GetDomNextChild(NodeType.Element, "", "tilelayer", DOMNode))
 			{
 				InternalAdjustPrefix(DOMNode, true);
-				tilelayerType tempobj = new tilelayerType(DOMNode);
-				tempobj.AdjustPrefix();
+				new tilelayerType(DOMNode).AdjustPrefix();
 			}
 		}
 	} // tilelayersType

@@ -47,8 +47,7 @@ public class RequestType : Dalnezo.Xml.Node {
             while (curNode != null)
             {
                 InternalAdjustPrefix(curNode, true);
-                OperationType tempObj = new OperationType(curNode);
-                tempObj.AdjustPrefix();
+                new OperationType(curNode).AdjustPrefix();
                 curNode = GetDomNextChild(NodeType.Element, "http://www.opengis.net/wms", "GetCapabilities", curNode);
             }
         }
@@ -57,8 +56,7 @@ public class RequestType : Dalnezo.Xml.Node {
             while (curNode != null)
             {
                 InternalAdjustPrefix(curNode, true);
-                OperationType tempObj = new OperationType(curNode);
-                tempObj.AdjustPrefix();
+                new OperationType(curNode).AdjustPrefix();
                 curNode = GetDomNextChild(NodeType.Element, "http://www.opengis.net/wms", "GetMap", curNode);
             }
         }
@@ -67,8 +65,7 @@ public class RequestType : Dalnezo.Xml.Node {
             while (curNode != null)
             {
                 InternalAdjustPrefix(curNode, true);
-                OperationType tempObj = new OperationType(curNode);
-                tempObj.AdjustPrefix();
+                new OperationType(curNode).AdjustPrefix();
                 curNode = GetDomNextChild(NodeType.Element, "http://www.opengis.net/wms", "GetFeatureInfo", curNode);
             }
         }
