@@ -108,7 +108,7 @@ namespace capabilities_1_3_0.wms
       // returning null.
       if (curNode == null)
         throw new Dalnezo.Xml.XmlException("Out of range");
-      return (new Dalnezo.Types.SchemaString((curNode.Value)));
+      return new Dalnezo.Types.SchemaString(curNode.Value);
     }
 
     /// <summary>
@@ -226,7 +226,7 @@ namespace capabilities_1_3_0.wms
     public Dalnezo.Types.SchemaString GetupdateSequenceValueAtCursor(System.Xml.XmlNode curNode) {
       if (curNode == null)
         throw new Dalnezo.Xml.XmlException("Out of range");
-      return (new Dalnezo.Types.SchemaString((curNode.Value)));
+      return new Dalnezo.Types.SchemaString(curNode.Value);
     }
 
     public Dalnezo.Types.SchemaString GetupdateSequence()
@@ -340,7 +340,7 @@ namespace capabilities_1_3_0.wms
     public ServiceType GetServiceValueAtCursor(System.Xml.XmlNode curNode) {
       if (curNode == null)
         throw new Dalnezo.Xml.XmlException("Out of range");
-      return (new ServiceType((curNode)));
+      return new ServiceType(curNode);
     }
 
     /// <summary>
@@ -450,7 +450,7 @@ namespace capabilities_1_3_0.wms
     public CapabilityType GetCapabilityValueAtCursor(System.Xml.XmlNode curNode) {
       if (curNode == null)
         throw new Dalnezo.Xml.XmlException("Out of range");
-      return (new CapabilityType((curNode)));
+      return new CapabilityType(curNode);
     }
 
     /// <summary>
