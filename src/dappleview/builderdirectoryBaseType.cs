@@ -4,8 +4,8 @@ using Dalnezo.Xml;
 namespace dappleview
 {
 	/// <summary>
-	/// The base of builderdirectoryType. It holds no members of its own, so its prefix adjustment,
-	/// which the derived class runs last, has nothing to do.
+	/// The base type of a builderdirectory element, which builderdirectoryType extends with its
+	/// name and specialcontainer attributes and its builderentry children.
 	/// </summary>
 	public class builderdirectoryBaseType : Dalnezo.Xml.Node
 	{
